@@ -1,14 +1,11 @@
-using System.Text;
-using PelneRia;
 using System.Globalization;
-
 
 namespace PelneRia
 {
     static class ASStrings
     {
-        private static readonly System.Resources.ResourceManager srmEn = new System.Resources.ResourceManager("PelneRia.SqnStrings_en", typeof(PelneRia.ASStrings).Assembly);
-        private static readonly System.Resources.ResourceManager srmEs = new System.Resources.ResourceManager("PelneRia.SqnStrings_es", typeof(PelneRia.ASStrings).Assembly);
+        private static readonly System.Resources.ResourceManager srmEn = new System.Resources.ResourceManager("PelneRia.SqnStrings_en", typeof(ASStrings).Assembly);
+        private static readonly System.Resources.ResourceManager srmEs = new System.Resources.ResourceManager("PelneRia.SqnStrings_es", typeof(ASStrings).Assembly);
 
         public static string GetString(string name)
         {

@@ -1,8 +1,7 @@
 using System;
-using System.Text;
 using System.Globalization;
 
-namespace  PelneRia
+namespace PelneRia
 {
     public static class StringsHelper
     {
